@@ -24,12 +24,12 @@ public class Tooltop : MonoBehaviour {
     if (!admobdemo.clickedReward && !hideTooltip) {
 
 
-      if((MapLoader.Mode == 1 && MapLoader.time <= 50)) {
+      if (MapLoader.Mode == 1 && MapLoader.time <= 50) {
         tooltiptext.GetComponent<TextMesh>().text = "Running out of time?\nGet a TIME BOOST by \nwatching a reward video!";
         tooltip.SetActive(true);
       }
 
-      if((MapLoader.Mode == 0 && Menu.scorebar >= 3000)) {
+      if (MapLoader.Mode == 0 && Menu.scorebar >= 3000) {
         tooltiptext.GetComponent<TextMesh>().text = "Need more points?\nGet a SCORE BOOST by \nwatching a reward video!";
         tooltip.SetActive(true);
       }
