@@ -1,4 +1,4 @@
-// The start: does the engine's part for the scripts in src/. Arguments: MODE SECONDS SCORE.
+// Does the engine's part for the scripts in src/. Arguments: MODE SECONDS SCORE.
 using UnityEngine;
 
 MapLoader.Mode = int.Parse (args [0]);

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine, which cannot be had here: only what src/ and the start call.
+// Stand-in for the Unity engine, which cannot be had here: only what src/ and example/ call.
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
