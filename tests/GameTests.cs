@@ -4,12 +4,12 @@ using UnityEngine;
 using Xunit;
 
 // One class, since the scripts share static state: reset here, then the scene is started.
-public class JobTests
+public class GameTests
 {
 	GameObject[] scene = Scene.Load ();
 	StringWriter log = new StringWriter ();
 
-	public JobTests ()
+	public GameTests ()
 	{
 		admobdemo.clickedReward = admobdemo.getReward = Tooltop.hideTooltip = false;
 		MapLoader.Mode = Menu.scorebar = 0;
